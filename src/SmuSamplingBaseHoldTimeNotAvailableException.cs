@@ -1,0 +1,33 @@
+using System;
+using System.Security.Permissions;
+using System.Runtime.Serialization;
+using Agilent.B1500.DataModels;
+using Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface;
+
+namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Primitives.ServiceInterface
+{
+    /// <summary>
+    /// The exception that represents the sampling base/hold time is not available.
+    /// </summary>
+    [Serializable]
+    public class SmuSamplingBaseHoldTimeNotAvailableException : SetupException
+    {
+        /// <summary>
+        /// Initializes a new instance of the SmuSamplingBaseHoldTimeNotAvailableException class.
+        /// </summary>
+        public SmuSamplingBaseHoldTimeNotAvailableException()
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the SmuSamplingBaseHoldTimeNotAvailableException class with serialized data.
+        /// </summary>
+        /// <param name="info">The SerializationInfo that holds the serialized object data about the exception being thrown.</param>
+        /// <param name="context">The StreamingContext that contains contextual information about the source or destination.</param>
+        public SmuSamplingBaseHoldTimeNotAvailableException(SerializationInfo info, StreamingContext context)
+            :
+            base(info, context)
+        {
+        }
+    }
+}
