@@ -113,6 +113,8 @@ namespace Primitives.Tests
         /// <summary>
         /// Makes a descriptor of a name.
         /// </summary>
+        /// <param name="name">The name of the descriptor.</param>
+        /// <returns>A descriptor of that name.</returns>
         private static IDescriptor Mode(string name)
         {
             return new Named(name);
@@ -123,11 +125,18 @@ namespace Primitives.Tests
         /// </summary>
         private class Named : IDescriptor
         {
+            /// <summary>
+            /// Initializes a new Named descriptor.
+            /// </summary>
+            /// <param name="name">The name of the descriptor.</param>
             public Named(string name)
             {
                 this.Name = name;
             }
 
+            /// <summary>
+            /// Gets the name of the descriptor.
+            /// </summary>
             public string Name { get; }
         }
     }

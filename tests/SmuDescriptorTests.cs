@@ -181,6 +181,8 @@ namespace Primitives.Tests
         /// <summary>
         /// Saves a descriptor with XmlSerializer and loads it back.
         /// </summary>
+        /// <param name="smu">The descriptor to be saved.</param>
+        /// <returns>The descriptor loaded back.</returns>
         private static SmuDescriptor SaveAndLoad(SmuDescriptor smu)
         {
             XmlSerializer serializer = new XmlSerializer(typeof(SmuDescriptor));

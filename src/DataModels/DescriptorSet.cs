@@ -15,7 +15,7 @@ namespace Agilent.B1500.DataModels
         /// <param name="items">The descriptors of the set, in order.</param>
         public DescriptorSet(params IDescriptor[] items)
         {
-            this.items = (IDescriptor[])items.Clone();
+            this.items = items;
         }
 
         /// <summary>
