@@ -355,11 +355,11 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Primitives.ServiceInterfa
                         return new SmuDescriptor(0, q);
                     }
 
-                    int x = 0;
+                    int number = 0;
 
                     try
                     {
-                        x = int.Parse(head.Substring(q.Prefix.Length));
+                        number = int.Parse(head.Substring(q.Prefix.Length));
                     }
                     catch (FormatException)
                     {
@@ -371,7 +371,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Primitives.ServiceInterfa
                     }
 
                     // A numbered hardware SMU must be 1 or more, so "NON0:NC" is rejected here.
-                    if (x <= 0)
+                    if (number <= 0)
                     {
                         throw new ArgumentException(value);
                     }
@@ -380,7 +380,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Primitives.ServiceInterfa
                     // on to the next qualifier.
                     if (tail == q.Mnemonic && q.Numbering)
                     {
-                        return new SmuDescriptor(x, q);
+                        return new SmuDescriptor(number, q);
                     }
                 }
             }
