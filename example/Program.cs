@@ -52,7 +52,7 @@ namespace Example
                 set.Add(smu);
             }
 
-            Console.WriteLine("set: {0}", string.Join(", ", (object[])set.ToArray()));
+            Console.WriteLine("set: {0}", string.Join(", ", set.ToArray()));
         }
     }
 }
